@@ -1,0 +1,18 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+
+namespace GalbeLor.Event.Model.Entities
+{
+    /// <summary>
+    /// Uses ModelCoreBase rather than ModelBase, so its base members differ from those of most
+    /// tables.
+    /// </summary>
+    [@Table("TblEventBlackList")]
+    public class TblBlacklist : ModelCoreBase
+    {
+
+        public long KullaniciId { get; set; }
+
+    }
+}

@@ -1,0 +1,17 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+
+namespace GalbeLor.Event.Model.EventNew
+{
+    /// <summary>
+    /// Gallery table with a name and a path. Its key comes from ModelBase.
+    /// </summary>
+    [@Table("TblEventGaleri")]
+    public class TblEventGaleri : ModelBase
+    {
+
+        public string Adi{ get; set; }
+        public string Path { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+
+namespace GalbeLor.Event.Model.EventNew
+{
+    /// <summary>
+    /// Topic table. ModelLangBase supplies the shared members.
+    /// </summary>
+    [@Table("TblEventKonu")]
+    public class TblEventKonu : ModelLangBase
+    {
+        public string Adi { get; set; }
+
+        public string Aciklama { get; set; }
+    }
+}

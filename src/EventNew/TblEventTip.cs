@@ -1,0 +1,15 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+
+namespace GalbeLor.Event.Model.EventNew
+{
+    /// <summary>
+    /// Event type lookup with a name.
+    /// </summary>
+    [@Table("TblEventTip")]
+    public class TblEventTip : ModelBase
+    {
+        public string Adi { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Alpata.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
+
+namespace GalbeLor.Event.Model.NewViewModel
+{
+    /// <summary>
+    /// Adds no members. It maps the same shape as VwNewEventGenelWithSubEvents onto a different
+    /// view name.
+    /// </summary>
+    [@Table("VwNewEventGenelSubEventsWithYetki")]
+    public class VwNewEventGenelSubEventsWithYetki : VwNewEventGenelWithSubEvents
+    {
+        
+    }
+}
