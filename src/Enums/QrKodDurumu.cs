@@ -1,9 +1,9 @@
 namespace GalbeLor.Event.Model.Enums
 {
     /// <summary>
-    /// With no access modifier this enum is internal and cannot be used outside this assembly.
+    /// Read state of a QR ticket: Okunmadi (0) not yet read, Okundu (1) read.
     /// </summary>
-    enum QrKodDurumu
+    public enum QrKodDurumu
     {
         Okunmadi = 0,
         Okundu = 1

@@ -1,4 +1,4 @@
-using Alpata.Model.General;
+using Telvenor.Model.General;
 using GalbeLor.Event.Model.EventNew;
 using GalbeLor.Event.Model.Models;
 using GalbeLor.Event.Model.Entities;

@@ -1,0 +1,11 @@
+namespace Telvenor.Model.General
+{
+    /// <summary>
+    /// Base of every row: the Id key and the row's Guid.
+    /// </summary>
+    public class ModelCoreBase
+    {
+        public long Id { get; set; }
+        public Guid Guid { get; set; }
+    }
+}
