@@ -6,7 +6,6 @@ using GalbeLor.Event.Model.EventNew;
 using GalbeLor.Event.Model.Models;
 using GalbeLor.Event.Model.NewViewModel;
 using GalbeLor.Event.Model.ViewModel;
-using Microsoft.EntityFrameworkCore;
 using Xunit;
 
 namespace GalbeLor.Event.Model.Tests
