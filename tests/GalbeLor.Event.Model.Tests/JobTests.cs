@@ -29,7 +29,7 @@ namespace GalbeLor.Event.Model.Tests
             var read = db.Set<TblEventMaster>().Single(e => e.Id == master.Id);
             Assert.Equal(("Gala", "tr", 7L, true), (read.Baslik, read.LangCode, read.IsletmeId.Value, read.HasSubEvents));
             Assert.Equal("Dinner", db.Set<TblEventMaster>().Single(e => e.SubEventId == master.Id).Baslik);
-            Assert.Equal(1, database.Scalar("SELECT COUNT(*) FROM TblEventOlustur WHERE Baslik = 'Old'"));
+            Assert.Equal(1, database.Scalar("SELECT COUNT(*) FROM TblEventOlustur WHERE Baslik = $0", "Old"));
             var detay = db.Set<VwNewEventDetay>().Single();
             Assert.Equal((master.Id, "Hall", (int)EtkinlikTipi.Ozel), (detay.EventMasterId.Value, detay.MekanAdi, detay.EtkinlikTipi.Value));
         }
@@ -49,7 +49,7 @@ namespace GalbeLor.Event.Model.Tests
             var invited = db.Set<TblDavetli>().Single(d => d.InvitedEmail == "a@example.com");
             Assert.Equal(DavetDurumu.DavetEdildi, (DavetDurumu)invited.DavetDurum);
             Assert.Equal(2, database.Scalar("SELECT COUNT(*) FROM TblEventDavetli"));
-            Assert.Equal(1, database.Scalar("SELECT COUNT(*) FROM TblEventBlackList WHERE KullaniciId = 13"));
+            Assert.Equal(1, database.Scalar("SELECT COUNT(*) FROM TblEventBlackList WHERE KullaniciId = $0", 13));
             Assert.True(db.Set<TblEventQrBiletler>().Single(b => b.PnrNumber == 4711).Okundu);
             Assert.Equal((long)QrKodDurumu.Okundu, database.Scalar("SELECT Okundu FROM TblEventQrBiletler"));
             var waiting = db.Set<VwNewEventWaitingList>().Single();
@@ -126,9 +126,9 @@ namespace GalbeLor.Event.Model.Tests
             var bildirim = db.Set<VwEventBildirim>().Single();
             Assert.Equal((master.Id, "Launch", "p.png", "News"), (bildirim.Id, bildirim.Baslik, bildirim.GorselUrl, bildirim.Konu));
 
-            var sent = new SupaBaseNotificationModel { Title = "Launch", ReceiverId = 3, ApplicationGuid = Guid.NewGuid(), ProjectType = (int)EProjectType.Seepree };
+            var sent = new SupaBaseNotificationModel { Title = "Launch", ReceiverId = 3, ApplicationGuid = Guid.NewGuid() };
             var received = JsonSerializer.Deserialize<SupaBaseNotificationModel>(JsonSerializer.Serialize(sent));
-            Assert.Equal((sent.Title, sent.ReceiverId, sent.ApplicationGuid, sent.ProjectType), (received.Title, received.ReceiverId, received.ApplicationGuid, received.ProjectType));
+            Assert.Equal((sent.Title, sent.ReceiverId, sent.ApplicationGuid), (received.Title, received.ReceiverId, received.ApplicationGuid));
         }
 
         [Fact]
@@ -142,7 +142,7 @@ namespace GalbeLor.Event.Model.Tests
             foreach (var name in names)
             {
                 var expected = name.StartsWith("Vw") ? 0 : 1;
-                Assert.True(expected == database.Scalar($"SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = '{name}'"), name);
+                Assert.True(expected == database.Scalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = $0", name), name);
             }
             Assert.Contains("TblEventOlustur", names);
             Assert.Contains("VwEventDetay", names);

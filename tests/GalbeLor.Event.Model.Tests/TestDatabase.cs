@@ -19,10 +19,12 @@ namespace GalbeLor.Event.Model.Tests
 
         public EventDbContext Context() => new EventDbContext(_connection);
 
-        public long Scalar(string sql)
+        public long Scalar(string sql, params object[] values)
         {
             using var command = _connection.CreateCommand();
             command.CommandText = sql;
+            for (var i = 0; i < values.Length; i++)
+                command.Parameters.AddWithValue("$" + i, values[i]);
             return (long)command.ExecuteScalar();
         }
 
