@@ -24,7 +24,9 @@ namespace GalbeLor.Event.Model.Tests
             using var command = _connection.CreateCommand();
             command.CommandText = sql;
             for (var i = 0; i < values.Length; i++)
+            {
                 command.Parameters.AddWithValue("$" + i, values[i]);
+            }
             return (long)command.ExecuteScalar();
         }
 
