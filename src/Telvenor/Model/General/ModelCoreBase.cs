@@ -1,7 +1,7 @@
 namespace Telvenor.Model.General
 {
     /// <summary>
-    /// Base of every row: the Id key and the row's Guid.
+    /// Base of most table and view classes: the Id key and the row's Guid.
     /// </summary>
     public class ModelCoreBase
     {
