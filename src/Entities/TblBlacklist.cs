@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.Entities
     /// Uses ModelCoreBase rather than ModelBase, so its base members differ from those of most
     /// tables.
     /// </summary>
-    [@Table("TblEventBlackList")]
+    [Table("TblEventBlackList")]
     public class TblBlacklist : ModelCoreBase
     {
 

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
     /// <summary>
     /// This class maps to TblEventDavetli, so its class name differs from the table name.
     /// </summary>
-    [@Table("TblEventDavetli")]
+    [Table("TblEventDavetli")]
     public class TblDavetli : ModelBase
     {
 

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
     /// <summary>
     /// This class maps to TblEventOlustur, so its class name differs from the table name.
     /// </summary>
-    [@Table("TblEventOlustur")]
+    [Table("TblEventOlustur")]
     public class TblEvent : ModelBase
     {
         public string Baslik { get; set; }

@@ -1,10 +1,9 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
-    [@Table("TblEventComment")]
+    [Table("TblEventComment")]
     public class TblEventComment : ModelBase
     {
 

@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.Entities
     /// Each row is one document for one comment. It also keeps MasterId so rows can be queried by
     /// event.
     /// </summary>
-    [@Table("TblEventCommentDocuments")]
+    [Table("TblEventCommentDocuments")]
     public class TblEventCommentDocuments : ModelBase
     {
 

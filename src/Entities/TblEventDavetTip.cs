@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
     /// <summary>
     /// This class has no base type, so Id and Guid are declared here.
     /// </summary>
-    [@Table("TblEventDavetTip")]
+    [Table("TblEventDavetTip")]
     public class TblEventDavetTip 
     {   
         public long Id { get; set; }

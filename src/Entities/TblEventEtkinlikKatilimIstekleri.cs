@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
     /// <summary>
     /// Join request. It keeps both the sender's ID and email.
     /// </summary>
-    [@Table("TblEventEtkinlikKatilimIstekleri")]
+    [Table("TblEventEtkinlikKatilimIstekleri")]
     public class TblEventEtkinlikKatilimIstekleri : ModelBase
     {
 

@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.Entities
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.Entities
     /// <summary>
     /// Friend link. It is built on ModelCoreBase, and ArkadaslikDurum is stored as an int.
     /// </summary>
-    [@Table("TblEventFriends")]
+    [Table("TblEventFriends")]
     public class TblFriends : ModelCoreBase
     {
         public long FriendId { get; set; }

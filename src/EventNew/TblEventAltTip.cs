@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Subtype lookup. The detail list is not mapped and stays null until filled.
     /// </summary>
-    [@Table("TblEventAltTip")]
+    [Table("TblEventAltTip")]
     public class TblEventAltTip : ModelBase
     {
         public string Kod { get; set; }

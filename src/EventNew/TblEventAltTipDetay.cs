@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Subtype detail. EventAltTipId is nullable, so a detail may have no parent.
     /// </summary>
-    [@Table("TblEventAltTipDetay")]
+    [Table("TblEventAltTipDetay")]
     public class TblEventAltTipDetay : ModelBase
     {
         public long? EventAltTipId { get; set; }

@@ -1,7 +1,6 @@
 using Telvenor.Model.General;
 using GalbeLor.Event.Model.Entities;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
@@ -9,7 +8,7 @@ namespace GalbeLor.Event.Model.EventNew
     /// Detail row that belongs to one event master through EventMasterId. Most flags are nullable,
     /// so null means the value was not set.
     /// </summary>
-    [@Table("TblEventDetay")]
+    [Table("TblEventDetay")]
     public class TblEventDetay : ModelBase
     {
         public long EventMasterId { get; set; }

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Gallery table with a name and a path. Its key comes from ModelBase.
     /// </summary>
-    [@Table("TblEventGaleri")]
+    [Table("TblEventGaleri")]
     public class TblEventGaleri : ModelBase
     {
 

@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.EventNew
     /// Holds both images and files. Type tells them apart, and the views split them into ImageUrls
     /// and FileUrls.
     /// </summary>
-    [@Table("TblEventImages")]
+    [Table("TblEventImages")]
     public class TblEventImages : ModelBase
     {
   

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Topic table. ModelLangBase supplies the shared members.
     /// </summary>
-    [@Table("TblEventKonu")]
+    [Table("TblEventKonu")]
     public class TblEventKonu : ModelLangBase
     {
         public string Adi { get; set; }

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Event master table. A row can point to another event through SubEventId.
     /// </summary>
-    [@Table("TblEventMaster")]
+    [Table("TblEventMaster")]
     public class TblEventMaster : ModelLangBase
     {
         public long? IlId { get; set; }

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Event type lookup with a name.
     /// </summary>
-    [@Table("TblEventTip")]
+    [Table("TblEventTip")]
     public class TblEventTip : ModelBase
     {
         public string Adi { get; set; }

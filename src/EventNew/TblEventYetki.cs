@@ -1,12 +1,11 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 namespace GalbeLor.Event.Model.EventNew
 {
     /// <summary>
     /// Permission row. Only the event link is declared here, and the rest comes from ModelBase.
     /// </summary>
-    [@Table("TblEventYetki")]
+    [Table("TblEventYetki")]
     public class TblEventYetki : ModelBase
     {
         public long EventMasterId { get; set; }

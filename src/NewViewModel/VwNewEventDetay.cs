@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.NewViewModel
     /// Maps to a view, so the table attribute names a view, not a table. Every column is nullable,
     /// so a missing detail row gives nulls instead of a read failure.
     /// </summary>
-    [@Table("VwNewEventDetay")]
+    [Table("VwNewEventDetay")]
     public class VwNewEventDetay
     {
 

@@ -1,7 +1,6 @@
 using Telvenor.Model.General;
 using GalbeLor.Event.Model.EventNew;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
@@ -9,7 +8,7 @@ namespace GalbeLor.Event.Model.NewViewModel
     /// Read-only shape of the view VwNewEventGenel. It extends ModelLangBase, so it also carries
     /// that base class's members.
     /// </summary>
-    [@Table("VwNewEventGenel")]
+    [Table("VwNewEventGenel")]
     public class VwNewEventGenel : ModelLangBase
     {
         public long IlId { get; set; }

@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.NewViewModel
     /// Adds no members. It maps the same shape as VwNewEventGenelWithSubEvents onto a different
     /// view name.
     /// </summary>
-    [@Table("VwNewEventGenelSubEventsWithYetki")]
+    [Table("VwNewEventGenelSubEventsWithYetki")]
     public class VwNewEventGenelSubEventsWithYetki : VwNewEventGenelWithSubEvents
     {
         

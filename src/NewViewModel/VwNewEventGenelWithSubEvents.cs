@@ -3,14 +3,13 @@ using GalbeLor.Event.Model.EventNew;
 using GalbeLor.Event.Model.Models;
 using GalbeLor.Event.Model.Entities;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
     /// <summary>
     /// Read-only view shape. The not-mapped lists below are filled by the caller after the query.
     /// </summary>
-    [@Table("VwNewEventGenelWithSubEvents")]
+    [Table("VwNewEventGenelWithSubEvents")]
     public class VwNewEventGenelWithSubEvents : ModelLangBase
     {
         public long IlId { get; set; }

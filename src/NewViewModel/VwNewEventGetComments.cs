@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
     /// <summary>
     /// Comment view row. The Id and any other shared members come from ModelBase.
     /// </summary>
-    [@Table("VwNewEventGetComments")]
+    [Table("VwNewEventGetComments")]
     public class VwNewEventGetComments : ModelBase
     {
         public long KullaniciId { get; set; }

@@ -1,10 +1,10 @@
 using Telvenor.Model.General;
 using GalbeLor.Event.Model.EventNew;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
-{[@Table("VwNewEventMaster")]
+{
+    [Table("VwNewEventMaster")]
     public class VwNewEventMaster
     {
         /// <summary>

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
     /// <summary>
     /// Row shape for a group member view. The class has no base type and no Id of its own.
     /// </summary>
-    [@Table("VwNewEventUserInfoInGroup")]
+    [Table("VwNewEventUserInfoInGroup")]
     public class VwNewEventUserInfoInGroup
     {
         public long FriendId { get; set; }

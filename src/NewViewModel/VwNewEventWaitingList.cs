@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 
 namespace GalbeLor.Event.Model.NewViewModel
@@ -7,7 +6,7 @@ namespace GalbeLor.Event.Model.NewViewModel
     /// <summary>
     /// Waiting-list view row. Sira is nullable, so a row may have no position.
     /// </summary>
-    [@Table("VwNewEventWaitingList")]
+    [Table("VwNewEventWaitingList")]
     public class VwNewEventWaitingList
     {
         public int? Sira { get; set; }

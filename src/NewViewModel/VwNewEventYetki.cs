@@ -1,6 +1,5 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
@@ -8,7 +7,7 @@ namespace GalbeLor.Event.Model.NewViewModel
     /// Links an event to its business, branch and company by ID and name. All IDs are non-nullable
     /// here.
     /// </summary>
-    [@Table("VwNewEventYetki")]
+    [Table("VwNewEventYetki")]
     public class VwNewEventYetki
     {
   

@@ -1,13 +1,12 @@
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
 namespace GalbeLor.Event.Model.NewViewModel
 {
     /// <summary>
     /// View row with an invitee's travel and hotel data. Any text column may be null.
     /// </summary>
-    [@Table("VwNewGetInvitedParticipantInfo")]
+    [Table("VwNewGetInvitedParticipantInfo")]
 
     public class VwNewGetInvitedParticipantInfo
     {

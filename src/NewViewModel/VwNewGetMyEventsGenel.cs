@@ -1,14 +1,13 @@
 using Telvenor.Model.General;
 using GalbeLor.Event.Model.EventNew;
 using System.ComponentModel.DataAnnotations.Schema;
-using Table = System.ComponentModel.DataAnnotations.Schema.TableAttribute;
 
  namespace GalbeLor.Event.Model.NewViewModel
 {
     /// <summary>
     /// The same columns as VwNewEventGenel, plus flight and hotel text that is not mapped.
     /// </summary>
-    [@Table("VwNewGetMyEventsGenel")]
+    [Table("VwNewGetMyEventsGenel")]
     public class VwNewGetMyEventsGenel : ModelLangBase
     {
         public long IlId { get; set; }
