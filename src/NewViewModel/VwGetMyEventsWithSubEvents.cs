@@ -9,12 +9,8 @@ namespace GalbeLor.Event.Model.NewViewModel
     [Table("VwGetMyEventsWithSubEvents")]
     public class VwGetMyEventsWithSubEvents : ModelLangBase
     {
-        /// <summary>
-        /// new hides any same-named ModelLangBase member; code holding the object as ModelLangBase
-        /// sees the base value, not this one.
-        /// </summary>
-        public new long IlId { get; set; }
-        public new string IlAdi { get; set; }
+        public long IlId { get; set; }
+        public string IlAdi { get; set; }
         public long UlkeId { get; set; }
         public string UlkeAdi { get; set; }
         public string Latitude { get; set; }
@@ -40,17 +36,17 @@ namespace GalbeLor.Event.Model.NewViewModel
         /// <summary>
         /// Defaults to 0, not null, so a fresh instance reports SubEventId 0.
         /// </summary>
-        public new long? SubEventId { get; set; } = 0;
+        public long? SubEventId { get; set; } = 0;
         public bool IsMaster { get; set; } = false;
         public int CommentsCount { get; set; } 
         public short IsUserAccepted { get; set; }
         public string LocationTitle { get; set; }
         public long OlusturanId { get; set; }
-        public new bool IsEnded { get; set; }
+        public bool IsEnded { get; set; }
         /// <summary>
         /// int here, though EventTipId is long; the two are separate properties.
         /// </summary>
-        public new int EtkinlikTipId { get; set; }
+        public int EtkinlikTipId { get; set; }
 
         [NotMapped]
         public List<TblEventImages> ImageUrls { get; set; }
@@ -65,9 +61,9 @@ namespace GalbeLor.Event.Model.NewViewModel
         public bool DavetliQRKoduCokkezOkutabilir { get; set; }
 
         [NotMapped]
-        public new List<TblEventGorevli> GorevliList { get; set; }
+        public List<TblEventGorevli> GorevliList { get; set; }
         [NotMapped]
-        public new List<TblEventQrBiletler> TicketQRList { get; set; }
+        public List<TblEventQrBiletler> TicketQRList { get; set; }
         public string? FlightInfo { get; set; }
         public string? HotelInfo { get; set; }
 
@@ -76,7 +72,7 @@ namespace GalbeLor.Event.Model.NewViewModel
         /// have no initializer and start null.
         /// </summary>
         [NotMapped]
-        public new List<SubEventWithDetail> SubEventWithDetails { get; set; } = new();
+        public List<SubEventWithDetail> SubEventWithDetails { get; set; } = new();
     }
 
 }
